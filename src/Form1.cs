@@ -11,6 +11,7 @@ namespace baleseti_ai_adatgyujto_app
         public Form1()
         {
             InitializeComponent();
+            TenyezoTablazat.Rows.Add();
         }
 
         private void Form1_Load(object sender, EventArgs e)
