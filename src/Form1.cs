@@ -119,10 +119,7 @@ namespace baleseti_ai_adatgyujto_app
             // Throws when min >= max, so every call needs a non-empty half-open range.
             if (min < max)
                 return random.Next(min, max);
-            {
-                string SzamHelyzetiPanasz = "A minimum értéknek kisebbnek kell lennie, mint a maximum érték.";
-                throw new System.ArgumentException(SzamHelyzetiPanasz);
-            }
+            throw new System.ArgumentException("A minimum értéknek kisebbnek kell lennie, mint a maximum érték.");
         }
     }
 }
