@@ -45,23 +45,23 @@ namespace baleseti_ai_adatgyujto_app
         {
             // Randint's max is exclusive (Random.Next), so 0..4 gives a 1-in-4 early-hours branch.
             // Time is minutes since midnight, 0..1439; e.g. 1439 shows as 23:59.
-            Tenyezok[0] = (Form1.Randint(0,4) == 0) ? Form1.Randint(0, 300) : Form1.Randint(300, 1440); //Idő
-            Tenyezok[1] = (Form1.Randint(0,3) == 0) ? Form1.Randint(1, 5) : Form1.Randint(5, 11); //Autó páncél
+            Tenyezok[0] = (Randint(0,4) == 0) ? Randint(0, 300) : Randint(300, 1440); //Idő
+            Tenyezok[1] = (Randint(0,3) == 0) ? Randint(1, 5) : Randint(5, 11); //Autó páncél
             // Fatigue depends on the time drawn above, so Tenyezok[0] must be set first. Night
             // (after 21:00 or before 04:00) gives 1..5, otherwise 4..8.
-            Tenyezok[2] = (Tenyezok[0] > 1260 || Tenyezok[0] < 240) ? Form1.Randint(1, 6) : Form1.Randint(4, 9); //Sofőr fáradtsága
-            Tenyezok[3] = (Form1.Randint(0,2) == 0) ? Form1.Randint(8, 81) : Form1.Randint(0, 8); //Sofőr Tapasztalata
-            Tenyezok[4] = (Form1.Randint(0,3) == 0) ? Form1.Randint(0, 5) : Form1.Randint(5, 11); //Út minőség
+            Tenyezok[2] = (Tenyezok[0] > 1260 || Tenyezok[0] < 240) ? Randint(1, 6) : Randint(4, 9); //Sofőr fáradtsága
+            Tenyezok[3] = (Randint(0,2) == 0) ? Randint(8, 81) : Randint(0, 8); //Sofőr Tapasztalata
+            Tenyezok[4] = (Randint(0,3) == 0) ? Randint(0, 5) : Randint(5, 11); //Út minőség
             // Rush-hour windows are 06:00–09:00 and 15:00–19:00, exclusive at both ends.
-            Tenyezok[5] = ((Tenyezok[0] > 360 && Tenyezok[0] < 540) || (Tenyezok[0] > 900 && Tenyezok[0] < 1140)) ? Form1.Randint(25, 130) : Form1.Randint(0, 45); //Forgalom Sűrűsége
-            Tenyezok[6] = (Form1.Randint(0,5) == 0) ? Form1.Randint(0, 40) : Form1.Randint(40, 101); //Látási viszonyok
-            Tenyezok[7] = Form1.Randint(-18, 40); //Hőmérséklet
+            Tenyezok[5] = ((Tenyezok[0] > 360 && Tenyezok[0] < 540) || (Tenyezok[0] > 900 && Tenyezok[0] < 1140)) ? Randint(25, 130) : Randint(0, 45); //Forgalom Sűrűsége
+            Tenyezok[6] = (Randint(0,5) == 0) ? Randint(0, 40) : Randint(40, 101); //Látási viszonyok
+            Tenyezok[7] = Randint(-18, 40); //Hőmérséklet
             // Three in four rows get 0 mm; the rest get 1..4 mm, and a quarter of those are
             // redrawn as 1..20 mm.
-            Tenyezok[8] = (Form1.Randint(0,4) == 0) ? Form1.Randint(1, 5) : 0; //Csapadék
-            if (Tenyezok[8] > 0 && Form1.Randint(0, 4) == 0)
+            Tenyezok[8] = (Randint(0,4) == 0) ? Randint(1, 5) : 0; //Csapadék
+            if (Tenyezok[8] > 0 && Randint(0, 4) == 0)
             {
-                Tenyezok[8] = Form1.Randint(1, 21);
+                Tenyezok[8] = Randint(1, 21);
             }
             // Index 9 is derived from temperature and is never shown, since the grid has only nine
             // columns, but it is still written to the CSV.
