@@ -46,7 +46,7 @@ namespace baleseti_ai_adatgyujto_app
             // Randint's max is exclusive (Random.Next), so 0..4 gives a 1-in-4 early-hours branch.
             // Time is minutes since midnight, 0..1439; e.g. 1439 shows as 23:59.
             Tenyezok[0] = (Randint(0,4) == 0) ? Randint(0, 300) : Randint(300, 1440); //Idő
-            Tenyezok[1] = (Randint(0,3) == 0) ? Randint(1, 5) : Randint(5, 11); //Autó páncél
+            Tenyezok[1] = (Randint(0,3) == 0) ? Randint(1, 5) : Randint(5, 11); //Autó műszaki állapota
             // Fatigue depends on the time drawn above, so Tenyezok[0] must be set first. Night
             // (after 21:00 or before 04:00) gives 1..5, otherwise 4..8.
             Tenyezok[2] = (Tenyezok[0] > 1260 || Tenyezok[0] < 240) ? Randint(1, 6) : Randint(4, 9); //Sofőr fáradtsága
